@@ -15,7 +15,7 @@ namespace MvcApplication1.Model
             throw new UnintentionalCodeFirstException();
         }
     
-        public DbSet<Admin> Admins { get; set; }
+        public DbSet<AdminLogin> Admins { get; set; }
         public DbSet<Category> Categories { get; set; }
         public DbSet<Recipe> Recipes { get; set; }
         public DbSet<user> users { get; set; }
