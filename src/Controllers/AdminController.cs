@@ -23,6 +23,7 @@ namespace MvcApplication1.Controllers
         }
         public ActionResult AddCategoryToDB(Category p)
         {
+            if (Session["Admin"] == null) return Redirect("/Admin/AdminLogin");
             mde.Categories.Add(p);
             mde.SaveChanges();
             return RedirectToAction("AddCategory");

@@ -58,6 +58,9 @@ namespace MvcApplication1.Controllers
         }
         public ActionResult AddRecipetoDB(Recipe p)
         {
+            if (Session["uname"] == null) return Redirect("/User/Index");
+            p.uploaded_by = (string)Session["uname"];
+            p.like_count = 0;
             mde.Recipes.Add(p);
             mde.SaveChanges();
             
